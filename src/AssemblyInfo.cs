@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("CCWin.Tests")]
+[assembly: InternalsVisibleTo("Example")]
